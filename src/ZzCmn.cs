@@ -124,7 +124,8 @@ namespace LearningGenerator
             // The Tag keeps the bare file name, which mtdGetPropertyFromImage later turns into the
             // JSON key of this image.
             FormMain.myFrMain.ImgBoard.Tag = Path.GetFileNameWithoutExtension(_sImageFilePath);
-            FormMain.myFrMain.ImgBoard.Image = Image.FromFile(_sImageFilePath);
+            // The full path gives the image loader the system's own separators, as File does.
+            FormMain.myFrMain.ImgBoard.Image = Image.FromFile(Path.GetFullPath(_sImageFilePath));
             FormMain.myFrMain.ImgBoard.Refresh();
 
             // Repositioning runs while ImgBoard is hidden, so the move is not drawn halfway.
@@ -315,16 +316,16 @@ namespace LearningGenerator
         internal static int mtdGetAutodetectIconIndex(string _sNodeText)
         {
             int liTypeIdx = 0;
-            // The scan starts at 3, so indices 2 (project files), 6 (video) and 1 (copy) are never
-            // detected here and 0 means no match. The first index with a hit wins, so text and
-            // file types are checked before web hosts.
-            for (int liCnt = 3; liCnt < 23; liCnt++)
+            // The scan starts at 2, so 1 (copy) is never detected here and 0 means no match. The
+            // first index with a hit wins, so text and file types are checked before web hosts.
+            for (int liCnt = 2; liCnt < 23; liCnt++)
             {
                 string[]? lsAr = null;
                 if (liCnt == 2) { lsAr = sArrNext; }
                 else if (liCnt == 3) { lsAr = sArrText; }
                 else if (liCnt == 4) { lsAr = sArrZip; }
                 else if (liCnt == 5) { lsAr = sArrImage; }
+                else if (liCnt == 6) { lsAr = sArrVideo; }
                 else if (liCnt == 7) { lsAr = sArrPlatIo; }
                 else if (liCnt == 8) { lsAr = sArrVsCode; }
                 else if (liCnt == 9) { lsAr = sArrArduino; }
@@ -573,7 +574,7 @@ namespace LearningGenerator
                 PictureBox pcFileBoard = new PictureBox
                 {
                     BackColor = Color.Transparent,
-                    Image = Image.FromFile(_sLinkFile),
+                    Image = Image.FromFile(Path.GetFullPath(_sLinkFile)),
                     Dock = DockStyle.Fill
                 };
 
@@ -601,7 +602,7 @@ namespace LearningGenerator
         private static Size M_GetImageSize(string imagePath)
         {
             // Opened only to read the size, and released at once by the using block.
-            using (Image image = Image.FromFile(imagePath))
+            using (Image image = Image.FromFile(Path.GetFullPath(imagePath)))
             {
                 return new Size(image.Width, image.Height);
             }

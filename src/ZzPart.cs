@@ -51,9 +51,8 @@ namespace LearningGenerator
       if (isCreateNotLoad) { FormMain.myFrMain.LabCntPart.Text = String.Format("{0}/{1}", gKe, gLast); }
       else { FormMain.myFrMain.LabCntPart.Text = String.Format("{0}", gLast); }
 
-      // Clears only indices 0..98, so the last slot of the 100-entry name list keeps whatever it
-      // held before the reset.
-      Array.Clear(gbLstName, 0, gbLstName.Length - 1);
+      // Clears every slot of the 100-entry name list.
+      Array.Clear(gbLstName, 0, gbLstName.Length);
 
       // Removes every part button from the board and nulls its slot, so the next load or create
       // starts from an empty set of 100 slots.
@@ -265,7 +264,7 @@ namespace LearningGenerator
       JArray jsonLst_ = (JArray)jsonImage_["List_" + sFileName_];
       if (jsonLst_ != null)
       {
-        Array.Clear(gbLstName, 0, gbLstName.Length - 1);
+        Array.Clear(gbLstName, 0, gbLstName.Length);
         for (int i = 0; i < jsonLst_.Count; i++)
         {
           // Tags are 1-based: list entry i goes to slot i+1, so slot 0 stays unused and at most 99
@@ -345,8 +344,7 @@ namespace LearningGenerator
 
     internal static void mtdAllSetBorderColor(Color _clBorder)
     {
-      // Stops at BtnPart.Length - 1, so slot 99 keeps its old border colour.
-      for (int i = 0; i < BtnPart.Length - 1; i++)
+      for (int i = 0; i < BtnPart.Length; i++)
       {
         if (BtnPart[i] != null) { BtnPart[i].FlatAppearance.BorderColor = _clBorder; }
       }

@@ -1,0 +1,43 @@
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace LearningGenerator.Tests
+{
+    public class MendTests
+    {
+        [Fact]
+        public void ImageNodeShowsBoardWhosePathIsJoinedWithBackslash()
+        {
+            using FormMain frMain = Ui.NewMain();
+            string sJson = Ui.NewProject(Ui.NewFolder(), "Backslash", "board.png");
+            Assert.Contains("\\", sJson);
+
+            frMain.mtdLoadPzJales(sJson);
+            Ui.ClickImageNode(frMain, 0, 0);
+
+            Assert.NotNull(frMain.ImgBoard.Image);
+            Assert.Equal(200, frMain.ImgMain.Image.Width);
+        }
+
+        [Fact]
+        public void AutodetectFindsProjectAndVideoLinks()
+        {
+            Assert.Equal(2, ZzCmn.mtdGetAutodetectIconIndex("lesson.pzJales"));
+            Assert.Equal(6, ZzCmn.mtdGetAutodetectIconIndex("clip.mp4"));
+            Assert.Equal(3, ZzCmn.mtdGetAutodetectIconIndex("notes.txt"));
+        }
+
+        [Fact]
+        public void ResetClearsEveryPartNameSlot()
+        {
+            using FormMain frMain = Ui.NewMain();
+            ZzPart.gbLstName[0] = "First";
+            ZzPart.gbLstName[ZzPart.gbLstName.Length - 1] = "Last";
+
+            ZzPart.mtdResetVarAndPart();
+
+            Assert.All(ZzPart.gbLstName, Assert.Null);
+        }
+    }
+}
