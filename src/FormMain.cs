@@ -730,7 +730,9 @@ public class FormMain : Form
         }
 
         ZzPart.gbEndXY = e.Location;
-        this.Refresh();
+        // The board itself is repainted: Mono's Refresh of the form does not reach its nested
+        // controls, and the rectangle is measured while the board paints.
+        ImgBoard.Refresh();
     }
 
     private void ImBoard_Paint(object sender, PaintEventArgs e)

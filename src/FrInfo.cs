@@ -551,7 +551,7 @@ namespace LearningGenerator {
             TrViewLink.ImageList= FormMain.myFrMain.ImgIconList;
             this.Height         = GrpPart.Height + 4;
             if (!p_isLink) {
-                this.Width      = 325;
+                this.Width      = GrpPart.Width + 4;
                 CbName.Focus();
                 CbName.SelectAll();
             }
