@@ -19,7 +19,8 @@ namespace LearningGenerator
             TabAll.SelectedIndex = (int)_enTabShow;
 
             LabAbout.Text = ZzCmn.csStrVersDetail + "\r\n\r\n" + ZzCmn.csStrVersYears;
-            string sReadMe = Application.StartupPath + "\\" + ZzCmn.csStrVersReadMe;
+            // Read from the folder that holds the program itself.
+            string sReadMe = Path.Combine(Path.GetDirectoryName(typeof(FrAbout).Assembly.Location), ZzCmn.csStrVersReadMe);
             if (File.Exists(sReadMe))
             {
                 MemReadMe.Text = File.ReadAllText(sReadMe);
