@@ -4,12 +4,11 @@ using Xunit;
 
 namespace LearningGenerator.Tests
 {
-    public class MendTests
+    public class MendTests : MainTest
     {
         [Fact]
         public void ImageNodeShowsBoardWhosePathIsJoinedWithBackslash()
         {
-            using FormMain frMain = Ui.NewMain();
             string sJson = Ui.NewProject(Ui.NewFolder(), "Backslash", "board.png");
             Assert.Contains("\\", sJson);
 
@@ -31,7 +30,6 @@ namespace LearningGenerator.Tests
         [Fact]
         public void ResetClearsEveryPartNameSlot()
         {
-            using FormMain frMain = Ui.NewMain();
             ZzPart.gbLstName[0] = "First";
             ZzPart.gbLstName[ZzPart.gbLstName.Length - 1] = "Last";
 

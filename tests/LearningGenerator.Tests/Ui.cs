@@ -13,6 +13,24 @@ using Xunit;
 namespace LearningGenerator.Tests
 {
     /// <summary>
+    /// A test on the main window, made and loaded as Program.Main does after the about dialog.
+    /// The program makes one main window a run; ZzPart's drawing controls and the link window
+    /// outlive it, so they are handed back before the next test makes another.
+    /// </summary>
+    public abstract class MainTest : IDisposable
+    {
+        protected readonly FormMain frMain = Ui.NewMain();
+
+        public void Dispose()
+        {
+            ZzCmn.mtdCloseLinkInfo();
+            ZzPart.BtnTemp.Parent = null;
+            ZzPart.LabIdx.Parent = null;
+            frMain.Dispose();
+        }
+    }
+
+    /// <summary>
     /// Drives the program's forms as the program joins them: private handlers and fields are
     /// reached by name, and no modal window is opened.
     /// </summary>
@@ -20,7 +38,6 @@ namespace LearningGenerator.Tests
     {
         private const BindingFlags csAll = BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;
 
-        /// <summary>The main window, made and loaded as Program.Main does after the about dialog.</summary>
         internal static FormMain NewMain()
         {
             FormMain frMain = new FormMain();
@@ -67,23 +84,21 @@ namespace LearningGenerator.Tests
         }
 
         /// <summary>
-        /// Makes a project with the New dialog: the author tab saved, then each image added as
-        /// its add button does once the file dialog has given the file. Returns the project file
-        /// as the dialog names it, folder and name joined with a backslash.
+        /// Makes a project in the New dialog: the author tab saved, then each image added as its
+        /// add button does once the file dialog has given the file. Returns the project file as
+        /// the dialog names it, folder and name joined with a backslash.
         /// </summary>
-        internal static string NewProject(string _sFolder, string _sName, params string[] _sImages)
+        internal static string FillNew(FrNew _frNew, string _sFolder, string _sName, params string[] _sImages)
         {
-            using FrNew frNew = new FrNew();
-            Show(frNew);
-            Text(frNew, "EdProdFolder", _sFolder);
-            Text(frNew, "EdProdName", _sName);
-            Text(frNew, "EdProdWsite", "https://example.org/" + _sName);
-            Text(frNew, "EdProdWText", "Visit " + _sName);
-            Text(frNew, "EdProdAuthor", "Jane Doe");
-            Text(frNew, "EdProdTitle", "Title of " + _sName);
-            Click(frNew, "BtnProdSave_Click", "BtnProdSave");
+            Text(_frNew, "EdProdFolder", _sFolder);
+            Text(_frNew, "EdProdName", _sName);
+            Text(_frNew, "EdProdWsite", "https://example.org/" + _sName);
+            Text(_frNew, "EdProdWText", "Visit " + _sName);
+            Text(_frNew, "EdProdAuthor", "Jane Doe");
+            Text(_frNew, "EdProdTitle", "Title of " + _sName);
+            Click(_frNew, "BtnProdSave_Click", "BtnProdSave");
 
-            ListBox lstImage = Get<ListBox>(frNew, "LstImageName");
+            ListBox lstImage = Get<ListBox>(_frNew, "LstImageName");
             foreach (string sImage in _sImages)
             {
                 using (Bitmap bmp = new Bitmap(200, 150))
@@ -92,14 +107,41 @@ namespace LearningGenerator.Tests
                 }
                 lstImage.Items.Add(sImage);
                 lstImage.SelectedIndex = lstImage.Items.Count - 1;
-                Get<Label>(frNew, "LabImageName").Text = sImage;
-                Text(frNew, "EdImagePath", _sFolder);
-                Call(frNew, "M_JsonCreateList");
-                Text(frNew, "EdImageTitle", Path.GetFileNameWithoutExtension(sImage));
-                Get<RichTextBox>(frNew, "MemImageRemark").Text = "Remark of " + sImage;
-                Call(frNew, "BtnSave_Click", null, null);
+                Get<Label>(_frNew, "LabImageName").Text = sImage;
+                Text(_frNew, "EdImagePath", _sFolder);
+                Call(_frNew, "M_JsonCreateList");
+                Text(_frNew, "EdImageTitle", Path.GetFileNameWithoutExtension(sImage));
+                Get<RichTextBox>(_frNew, "MemImageRemark").Text = "Remark of " + sImage;
+                Call(_frNew, "BtnSave_Click", null, null);
             }
-            return Get<Label>(frNew, "LabJsonName").Text;
+            return Get<Label>(_frNew, "LabJsonName").Text;
+        }
+
+        internal static string NewProject(string _sFolder, string _sName, params string[] _sImages)
+        {
+            using FrNew frNew = new FrNew();
+            Show(frNew);
+            return FillNew(frNew, _sFolder, _sName, _sImages);
+        }
+
+        /// <summary>
+        /// A project "Lesson" of two boards whose first board holds the part "Sensor" with a link
+        /// to a text file and one to another project, "Other"; made with New, as a user does.
+        /// </summary>
+        internal static string LessonWithPart(FormMain _frMain, out string _sFolder)
+        {
+            _sFolder = NewFolder();
+            File.WriteAllText(Path.Combine(_sFolder, "notes.txt"), "hello from the notes");
+            string sOther = NewProject(_sFolder, "Other", "other.png");
+            string sJson = NewProject(_sFolder, "Lesson", "board1.png", "board2.png");
+            OpenForParts(_frMain, sJson);
+            ClickImageNode(_frMain, 0, 0);
+            using FrInfo frInfo = DragPart(_frMain, 20, 30, 80, 40);
+            ApplyPart(frInfo, "Sensor", "A yellow sensor block");
+            AddLink(frInfo, "Notes", _sFolder + "\\notes.txt");
+            AddLink(frInfo, "Other lesson", sOther);
+            frInfo.Close();
+            return sJson;
         }
 
         /// <summary>What New does once its dialog is closed: the project opened for drawing parts.</summary>
