@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
@@ -20,19 +19,14 @@ namespace pyzComponent
             FlatAppearance.BorderSize = 0;
         }
 
-        [Category("pyz Code")]
         public Color BackGroundColor { get { return BackColor; } set { BackColor = value; } }
 
-        [Category("pyz Code")]
         public Color TextColor { get { return ForeColor; } set { ForeColor = value; } }
 
-        [Category("pyz Code")]
         public Color BorderColor { get { return borderColor; } set { borderColor = value; Invalidate(); } }
 
-        [Category("pyz Code")]
         public int BorderRadius { get { return borderRadius; } set { borderRadius = value; M_SetRegion(); } }
 
-        [Category("pyz Code")]
         public int BorderSize { get { return borderSize; } set { borderSize = value; Invalidate(); } }
 
         /// <summary>

@@ -48,7 +48,8 @@ namespace pyzAllCommon
 
         /// <summary>
         /// Merges the JSON text into the file's root object: keys it does not name stay, arrays
-        /// are merged item by item, so a list written again keeps one entry per position.
+        /// are merged item by item, so a list written again keeps one entry per position. The
+        /// key only names the entry the caller writes; the whole text is merged.
         /// </summary>
         internal static bool mtdCheckAndMerging(string _sFile, string _sKey, string _sJson)
         {

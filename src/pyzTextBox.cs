@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -9,7 +8,6 @@ namespace pyzComponent
     /// A bordered text box with rounded corners: a UserControl around a TextBox. While it is
     /// empty and unfocused it shows PlaceHolderText, which Texts never gives back.
     /// </summary>
-    [DefaultEvent("_TextChanged")]
     public class pyzTextBox : UserControl
     {
         private readonly TextBox textBox1 = new TextBox();
@@ -41,7 +39,6 @@ namespace pyzComponent
         }
 
         #region Properties
-        [Category("pyz Code")]
         public string Texts
         {
             get { return isPlaceHolder ? string.Empty : textBox1.Text; }
@@ -53,46 +50,36 @@ namespace pyzComponent
             }
         }
 
-        [Category("pyz Code")]
         public Color BorderColor { get { return borderColor; } set { borderColor = value; Invalidate(); } }
 
-        [Category("pyz Code")]
         public Color BorderFocus { get { return borderFocus; } set { borderFocus = value; Invalidate(); } }
 
-        [Category("pyz Code")]
         public int BorderRadius
         {
             get { return borderRadius; }
             set { borderRadius = value; pyzButton.mtdSetRoundRegion(this, borderRadius); Invalidate(); }
         }
 
-        [Category("pyz Code")]
         public int BorderSize { get { return borderSize; } set { borderSize = value; Invalidate(); } }
 
-        [Category("pyz Code")]
         public bool UnderLinedStyle { get { return underLinedStyle; } set { underLinedStyle = value; Invalidate(); } }
 
-        [Category("pyz Code")]
         public bool PasswordChar
         {
             get { return isPasswordChar; }
             set { isPasswordChar = value; textBox1.UseSystemPasswordChar = value && !isPlaceHolder; }
         }
 
-        [Category("pyz Code")]
         public bool MultiLine { get { return textBox1.Multiline; } set { textBox1.Multiline = value; } }
 
-        [Category("pyz Code")]
         public bool ReadOnly { get { return textBox1.ReadOnly; } set { textBox1.ReadOnly = value; } }
 
-        [Category("pyz Code")]
         public string PlaceHolderText
         {
             get { return placeHolderText; }
             set { M_RemovePlaceHolder(); placeHolderText = value; M_SetPlaceHolder(); }
         }
 
-        [Category("pyz Code")]
         public Color PlaceHolderColor
         {
             get { return placeHolderColor; }

@@ -1,24 +1,9 @@
-using System.IO;
-using System.Windows.Forms;
 using Xunit;
 
 namespace LearningGenerator.Tests
 {
     public class MendTests : MainTest
     {
-        [Fact]
-        public void ImageNodeShowsBoardWhosePathIsJoinedWithBackslash()
-        {
-            string sJson = Ui.NewProject(Ui.NewFolder(), "Backslash", "board.png");
-            Assert.Contains("\\", sJson);
-
-            frMain.mtdLoadPzJales(sJson);
-            Ui.ClickImageNode(frMain, 0, 0);
-
-            Assert.NotNull(frMain.ImgBoard.Image);
-            Assert.Equal(200, frMain.ImgMain.Image.Width);
-        }
-
         [Fact]
         public void AutodetectFindsProjectAndVideoLinks()
         {

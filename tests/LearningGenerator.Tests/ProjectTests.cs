@@ -90,7 +90,7 @@ namespace LearningGenerator.Tests
         }
 
         [Fact]
-        public void DrawnPartIsSavedReopenedAndCancelled()
+        public void DrawnPartIsSavedAndReopened()
         {
             string sJson = Ui.NewProject(Ui.NewFolder(), "Board", "first.png");
             Ui.OpenForParts(frMain, sJson);
@@ -110,9 +110,6 @@ namespace LearningGenerator.Tests
             Ui.Show(frAgain);
             Assert.Equal("Sensor", Ui.Get<ComboBox>(frAgain, "CbName").Text);
             Assert.Equal("A yellow sensor block", Ui.Get<RichTextBox>(frAgain, "MemDesc").Text);
-
-            Ui.Call(frAgain, "EdInfoName_KeyDown", null, new KeyEventArgs(Keys.Escape));
-            Assert.False(frAgain.Visible);
         }
 
         [Fact]

@@ -23,6 +23,7 @@ namespace LearningGenerator.Tests
         [Fact]
         public void ImageNodeShowsBoardDescriptionPartsAndArrowsStep()
         {
+            // The project's image folder and file name are joined with a backslash, as New does.
             M_LoadLesson(out _);
 
             Assert.NotNull(frMain.ImgMain.Image);
