@@ -251,11 +251,12 @@ namespace LearningGenerator
         // tampilkan form
         internal void mtdFrLink_Shown()
         {
-            // Close does not return here, so the rest of the method still runs; p_BtnActive must
-            // be set through gbBtnActive before showing.
+            // p_BtnActive must be set through gbBtnActive before showing; without it the window
+            // closes and nothing below runs.
             if (p_BtnActive == null)
             {
                 Close();
+                return;
             }
 
             TrViewLink.ImageList = FormMain.myFrMain.ImgIconList;

@@ -88,7 +88,7 @@ namespace LearningGenerator
                 // schemes never reach Process.Start.
                 if (EdProdWsite.Texts.Length > 5 && Uri.TryCreate(EdProdWsite.Texts, UriKind.Absolute, out Uri webUri)
                     && (webUri.Scheme == Uri.UriSchemeHttp || webUri.Scheme == Uri.UriSchemeHttps))
-                    System.Diagnostics.Process.Start(webUri.AbsoluteUri);
+                    System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(webUri.AbsoluteUri) { UseShellExecute = true });
             }
             if (sender == LabJsonName)
             {
@@ -124,9 +124,8 @@ namespace LearningGenerator
 
             if (sender == CekColor22)
             {
-                // Disabling the checkbox itself when it is unchecked means it cannot be turned
-                // back on from the UI.
-                CekColor22.Enabled = CekColor22.Checked;
+                // The checkbox turns the second colour's picker and values on and off.
+                BtnColor22.Enabled = CekColor22.Checked;
                 ValRed22.Enabled = CekColor22.Checked;
                 ValGrn22.Enabled = CekColor22.Checked;
                 ValBlu22.Enabled = CekColor22.Checked;

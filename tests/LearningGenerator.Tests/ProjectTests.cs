@@ -38,6 +38,24 @@ namespace LearningGenerator.Tests
         }
 
         [Fact]
+        public void SecondColourTurnsOffAndOnAgain()
+        {
+            using FrNew frNew = new FrNew();
+            Ui.Show(frNew);
+            CheckBox cekColor = Ui.Get<CheckBox>(frNew, "CekColor22");
+            Button btnColor = Ui.Get<Button>(frNew, "BtnColor22");
+
+            cekColor.Checked = false;
+            Assert.True(cekColor.Enabled);
+            Assert.False(btnColor.Enabled);
+            Assert.False(Ui.Get<NumericUpDown>(frNew, "ValRed22").Enabled);
+
+            cekColor.Checked = true;
+            Assert.True(btnColor.Enabled);
+            Assert.True(Ui.Get<NumericUpDown>(frNew, "ValBlu22").Enabled);
+        }
+
+        [Fact]
         public void ImagesAreAddedMovedAndRemoved()
         {
             using FrNew frNew = new FrNew();

@@ -60,6 +60,17 @@ namespace LearningGenerator.Tests
         }
 
         [Fact]
+        public void LinkWindowWithoutPartClosesAtOnce()
+        {
+            FrLink.gbBtnActive = null;
+            FrLink frLink = new FrLink();
+
+            frLink.mtdFrLink_Shown();
+
+            Assert.True(frLink.IsDisposed);
+        }
+
+        [Fact]
         public void TabsCloseAndGoHome()
         {
             string sFile = Path.Combine(Ui.NewFolder(), "readme.txt");
