@@ -277,7 +277,7 @@ public class FormMain : Form
                 && Uri.TryCreate(sWebSite, UriKind.Absolute, out Uri? uriWebSite)
                 && (uriWebSite.Scheme == Uri.UriSchemeHttp || uriWebSite.Scheme == Uri.UriSchemeHttps))
             {
-                Process.Start(sWebSite);
+                Process.Start(new ProcessStartInfo(sWebSite) { UseShellExecute = true });
             }
         }
 
@@ -291,6 +291,7 @@ public class FormMain : Form
             BtnShow.Visible = true;
             CekLinkInfo.Checked = true;
             SplitLeft.Enabled = false;
+            iTimCount = 0;
             Tim250.Enabled = true;
 
             mtdImageReposition();
@@ -763,8 +764,11 @@ public class FormMain : Form
 
         ZzCmn.gbActiveFileName = string.Empty;
         EdActiveImage.Text = string.Empty;
+        // The board is released with its file, as loading another board does.
+        Image? imgOld = ImgBoard.Image;
         ImgBoard.Image = null;
         ImgMain.Image = null;
+        imgOld?.Dispose();
         ImgBoard.Visible = false;
         MtrTabLeft.SelectedTab = TabFile;
 

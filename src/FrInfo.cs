@@ -501,9 +501,9 @@ namespace LearningGenerator {
                 if (!M_JsonLoadPart(ZzPart.BtnPart[ke].Text)) {
                     MessageBox.Show(string.Format("Unable to Load index PART-{0} configuration.\r\nPlease check json format file.", ke),
                                 "Load Part", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                    // Close here does not return, so the code below still runs while the form is
-                    // closing.
+                    // The button keeps its place: nothing below runs once the form closes.
                     Close();
+                    return;
                 }
                 M_ShowBtnTempOrPart(ZzPart.BtnPart[ke]);
                 if (p_isLink) {
@@ -591,6 +591,7 @@ namespace LearningGenerator {
             CbName.Enabled          = false;
             BtnInfo.Enabled         = true;
             BtnDelete.Visible       = true;
+            int         ke              = ZzPart.gKe;
             // Set so that the close triggered below skips restoring the button to its old size in
             // FormClosing.
             ZzPart.isPartChanged    = true;
@@ -605,6 +606,10 @@ namespace LearningGenerator {
                 ZzPart.mtdDrawRectangleCancel();
                 Close();
             } else {
+                // The reload above leaves gKe at the last part: this part stays the current one,
+                // and a later cancel puts its button back where Apply saved it.
+                ZzPart.gKe              = ke;
+                ZzPart.isPartChanged    = false;
                 BtnInfo_Click(null, null);
             }
         }
@@ -653,7 +658,7 @@ namespace LearningGenerator {
         #region ===( #LinkedFile )===
         private void BtnLoadFile_Click(object sender, EventArgs e) {
             using (OpenFileDialog ofd = new OpenFileDialog()) {
-                ofd.InitialDirectory    = ZzCmn.gbActiveFileJson;
+                ofd.InitialDirectory    = Path.GetDirectoryName(ZzCmn.gbActiveFileJson);
                 ofd.Filter              = "Any file(*.*)|*.*";
                 if(ofd.ShowDialog() == DialogResult.OK) {
                     EdFileName.Texts    = ofd.FileName;

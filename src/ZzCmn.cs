@@ -124,6 +124,8 @@ namespace LearningGenerator
             // The Tag keeps the bare file name, which mtdGetPropertyFromImage later turns into the
             // JSON key of this image.
             FormMain.myFrMain.ImgBoard.Tag = Path.GetFileNameWithoutExtension(_sImageFilePath);
+            // The board shown before is released, with its file, once both boxes hold the new one.
+            Image? imgOld = FormMain.myFrMain.ImgBoard.Image;
             // The full path gives the image loader the system's own separators, as File does.
             FormMain.myFrMain.ImgBoard.Image = Image.FromFile(Path.GetFullPath(_sImageFilePath));
             FormMain.myFrMain.ImgBoard.Refresh();
@@ -135,10 +137,11 @@ namespace LearningGenerator
 
             // The top-left pixel is taken as the background colour, so the area around a centred
             // or zoomed image blends with its edge.
-            Bitmap hwBitmap = new Bitmap(FormMain.myFrMain.ImgBoard.Image);
+            using Bitmap hwBitmap = new Bitmap(FormMain.myFrMain.ImgBoard.Image);
 
             FormMain.myFrMain.ImgBoard.BackColor = hwBitmap.GetPixel(0, 0);
             FormMain.myFrMain.ImgMain.Image = FormMain.myFrMain.ImgBoard.Image;
+            imgOld?.Dispose();
             FormMain.myFrMain.ImgMain.SendToBack();
             FormMain.myFrMain.ImgMain.BackColor = hwBitmap.GetPixel(0, 0);
 
@@ -317,7 +320,8 @@ namespace LearningGenerator
         {
             int liTypeIdx = 0;
             // The scan starts at 2, so 1 (copy) is never detected here and 0 means no match. The
-            // first index with a hit wins, so text and file types are checked before web hosts.
+            // first index with a hit wins, so text and file types are checked before web hosts; a
+            // plain web hit (11) still gives way to a named host or site found after it.
             for (int liCnt = 2; liCnt < 23; liCnt++)
             {
                 string[]? lsAr = null;
@@ -364,7 +368,7 @@ namespace LearningGenerator
                         }
                     }
                 }
-                if (liTypeIdx > 0)
+                if (liTypeIdx > 0 && liTypeIdx != 11)
                 {
                     break;
                 }
@@ -591,7 +595,7 @@ namespace LearningGenerator
                     pcFileBoard.SizeMode = PictureBoxSizeMode.CenterImage;
                 }
 
-                Bitmap hwBitmap = new Bitmap(pcFileBoard.Image);
+                using Bitmap hwBitmap = new Bitmap(pcFileBoard.Image);
                 pcFileBoard.BackColor = hwBitmap.GetPixel(0, 0);
                 tbFilePage.Controls.Add(pcFileBoard);
                 pcFileBoard.SendToBack();
@@ -640,7 +644,7 @@ namespace LearningGenerator
                 string? lsTarget = M_GetOpenTarget(_sLinkFile);
                 if (lsTarget != null)
                 {
-                    Process.Start(lsTarget);
+                    Process.Start(new ProcessStartInfo(lsTarget) { UseShellExecute = true });
                     lbIsOpen = true;
                 }
             }
@@ -697,7 +701,7 @@ namespace LearningGenerator
             _iHeight = 0;
             // A temporary label supplies a Graphics object so text can be measured before any
             // control exists.
-            Label tVirtualLabel = new()
+            using Label tVirtualLabel = new()
             {
                 Font = _fFont,
                 Text = _sText

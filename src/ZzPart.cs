@@ -61,6 +61,7 @@ namespace LearningGenerator
         if (BtnPart[ke] != null)
         {
           FormMain.myFrMain.ImgBoard.Controls.Remove(BtnPart[ke]);
+          BtnPart[ke].Dispose();
           BtnPart[ke] = null;
         }
       }
@@ -90,7 +91,7 @@ namespace LearningGenerator
     {
       // Runs on every paint during a drag; the index label is pinned to the top-left corner of the
       // normalised rectangle.
-      Pen pen_ = new Pen(Color.Orange, 4);
+      using Pen pen_ = new Pen(Color.Orange, 4);
       _paint.Graphics.DrawRectangle(pen_, M_GetRectangle());
 
       Point newXY_ = new Point();
@@ -217,15 +218,13 @@ namespace LearningGenerator
     {
       Button b = (Button)sender;
       b.FlatAppearance.BorderSize = 3;
-      // Leave always restores blue, not gbBorderColor, so a border set by mtdAllSetBorderColor is
-      // lost after one hover.
-      b.FlatAppearance.BorderColor = Color.Blue;
+      b.FlatAppearance.BorderColor = gbBorderColor;
     }
 
     static void M_ButtonCreateOnClick(object sender, EventArgs e)
     {
       mtdLabelInfoPart((Button)sender);
-      FrInfo fm = new FrInfo();
+      using FrInfo fm = new FrInfo();
       fm.ShowDialog();
     }
     #endregion
@@ -265,10 +264,10 @@ namespace LearningGenerator
       if (jsonLst_ != null)
       {
         Array.Clear(gbLstName, 0, gbLstName.Length);
-        for (int i = 0; i < jsonLst_.Count; i++)
+        // Tags are 1-based: list entry i goes to slot i+1, so slot 0 stays unused and at most 99
+        // parts fit; entries past those are not loaded.
+        for (int i = 0; i < jsonLst_.Count && i + 1 < BtnPart.Length; i++)
         {
-          // Tags are 1-based: list entry i goes to slot i+1, so slot 0 stays unused and at most 99
-          // parts fit.
           gKe = i + 1;
           gbLstName[i] = (String)jsonLst_[i];
           M_LoadPartXYWH(i, gbLstName[i]);
