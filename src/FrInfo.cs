@@ -84,7 +84,7 @@ namespace LearningGenerator {
             CbIconList.Items.Clear();
             // One entry per icon, "00" to "22"; the item index is also used as the image list
             // index and as the enIcon value.
-            for (int i=0; i < 23; i++) {
+            for (int i=0; i < (int)ZzCmn.enIcon.Last; i++) {
                 CbIconList.Items.Add(i.ToString("D2"));
             }
             M_ResetForm();

@@ -319,40 +319,40 @@ namespace LearningGenerator
         internal static int mtdGetAutodetectIconIndex(string _sNodeText)
         {
             int liTypeIdx = 0;
-            // The scan starts at 2, so 1 (copy) is never detected here and 0 means no match. The
-            // first index with a hit wins, so text and file types are checked before web hosts; a
-            // plain web hit (11) still gives way to a named host or site found after it.
-            for (int liCnt = 2; liCnt < 23; liCnt++)
+            // The scan starts at Next, so Copy is never detected here and None means no match.
+            // The first index with a hit wins, so text and file types are checked before web
+            // hosts; a plain Web hit still gives way to a named host or site found after it.
+            for (int liCnt = (int)enIcon.Next; liCnt < (int)enIcon.Last; liCnt++)
             {
                 string[]? lsAr = null;
-                if (liCnt == 2) { lsAr = sArrNext; }
-                else if (liCnt == 3) { lsAr = sArrText; }
-                else if (liCnt == 4) { lsAr = sArrZip; }
-                else if (liCnt == 5) { lsAr = sArrImage; }
-                else if (liCnt == 6) { lsAr = sArrVideo; }
-                else if (liCnt == 7) { lsAr = sArrPlatIo; }
-                else if (liCnt == 8) { lsAr = sArrVsCode; }
-                else if (liCnt == 9) { lsAr = sArrArduino; }
-                else if (liCnt == 10) { lsAr = sArrPdf; }
-                else if (liCnt == 11) { lsAr = sArrWeb; }
-                else if (liCnt == 12) { lsAr = sArrWokwi; }
-                else if (liCnt == 13) { lsAr = sArrGithub; }
-                else if (liCnt == 14) { lsAr = sArrYoutube; }
-                else if (liCnt == 15) { lsAr = sArrFaceBook; }
-                else if (liCnt == 16) { lsAr = sArrInstagram; }
-                else if (liCnt == 17) { lsAr = sArrWhatsApp; }
-                else if (liCnt == 18) { lsAr = sArrTelegram; }
-                else if (liCnt == 19) { lsAr = sArrTwitter; }
-                else if (liCnt == 20) { lsAr = sArrTikTok; }
-                else if (liCnt == 21) { lsAr = sArrMoney; }
-                else if (liCnt == 22) { lsAr = sArrGmail; }
+                if (liCnt == (int)enIcon.Next) { lsAr = sArrNext; }
+                else if (liCnt == (int)enIcon.Text) { lsAr = sArrText; }
+                else if (liCnt == (int)enIcon.Zip) { lsAr = sArrZip; }
+                else if (liCnt == (int)enIcon.Img) { lsAr = sArrImage; }
+                else if (liCnt == (int)enIcon.Vid) { lsAr = sArrVideo; }
+                else if (liCnt == (int)enIcon.PlIo) { lsAr = sArrPlatIo; }
+                else if (liCnt == (int)enIcon.VsCd) { lsAr = sArrVsCode; }
+                else if (liCnt == (int)enIcon.Ino) { lsAr = sArrArduino; }
+                else if (liCnt == (int)enIcon.Pdf) { lsAr = sArrPdf; }
+                else if (liCnt == (int)enIcon.Web) { lsAr = sArrWeb; }
+                else if (liCnt == (int)enIcon.Wokw) { lsAr = sArrWokwi; }
+                else if (liCnt == (int)enIcon.GitH) { lsAr = sArrGithub; }
+                else if (liCnt == (int)enIcon.Yt) { lsAr = sArrYoutube; }
+                else if (liCnt == (int)enIcon.Fb) { lsAr = sArrFaceBook; }
+                else if (liCnt == (int)enIcon.Ig) { lsAr = sArrInstagram; }
+                else if (liCnt == (int)enIcon.Wa) { lsAr = sArrWhatsApp; }
+                else if (liCnt == (int)enIcon.Tele) { lsAr = sArrTelegram; }
+                else if (liCnt == (int)enIcon.Twit) { lsAr = sArrTwitter; }
+                else if (liCnt == (int)enIcon.TTok) { lsAr = sArrTikTok; }
+                else if (liCnt == (int)enIcon.Coin) { lsAr = sArrMoney; }
+                else if (liCnt == (int)enIcon.Mail) { lsAr = sArrGmail; }
 
                 if (lsAr != null && lsAr.Length != 0)
                 {
                     string lsTextLower = _sNodeText.ToLower();
-                    // Up to index 9 only the extension is compared; from 10 on the whole lowered
+                    // Up to Ino only the extension is compared; from Pdf on the whole lowered
                     // text is searched, so a hit anywhere in a link counts.
-                    if (liCnt <= 9)
+                    if (liCnt <= (int)enIcon.Ino)
                     {
                         lsTextLower = Path.GetExtension(lsTextLower);
                     }
@@ -368,7 +368,7 @@ namespace LearningGenerator
                         }
                     }
                 }
-                if (liTypeIdx > 0 && liTypeIdx != 11)
+                if (liTypeIdx > 0 && liTypeIdx != (int)enIcon.Web)
                 {
                     break;
                 }
@@ -442,14 +442,14 @@ namespace LearningGenerator
             string? lsTextPath = _trNode.Tag as string;
             string lsTextInfo = _trNode.Text;
             int liTypeIdx = _trNode.ImageIndex;
-            // The image index set from the icon decides the action; these numbers follow the
-            // enIcon order.
-            if (liTypeIdx == 22)        // gmail
+            // The image index set from the icon decides the action; it follows the enIcon
+            // order.
+            if (liTypeIdx == (int)enIcon.Mail)        // gmail
             {
                 MessageBox.Show("This feature is NOT available yet.", "Sending Email", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return false;
             }
-            else if (liTypeIdx == 1)    // copy text ke clipboard
+            else if (liTypeIdx == (int)enIcon.Copy)    // copy text ke clipboard
             {
                 // For copy entries the Tag holds the text to copy, not a path.
                 Clipboard.SetText(lsTextPath!);
@@ -457,7 +457,7 @@ namespace LearningGenerator
                 return true;
             }
 
-            else if (liTypeIdx >= 2 && liTypeIdx <= 9)
+            else if (liTypeIdx >= (int)enIcon.Next && liTypeIdx <= (int)enIcon.Ino)
             {
                 if (!File.Exists(lsTextPath))
                 {
@@ -466,7 +466,7 @@ namespace LearningGenerator
                 }
             }
 
-            if (liTypeIdx == 2)         // open file prodjales
+            if (liTypeIdx == (int)enIcon.Next)         // open file prodjales
             {
                 // A linked project is loaded and then continues below, so it may also open a tab
                 // if one with its name already exists.
@@ -474,7 +474,7 @@ namespace LearningGenerator
             }
             // With the Arduino option set, .ino files are handed to the program Windows associates
             // with them instead of a tab.
-            if (liTypeIdx == 9 && FormMain.myFrMain.CekArduinoIde.Checked)     // open file ino with its associated app
+            if (liTypeIdx == (int)enIcon.Ino && FormMain.myFrMain.CekArduinoIde.Checked)     // open file ino with its associated app
             {
                 M_OpenPdfOrWebsiteLink(lsTextPath!);
                 return true;
@@ -490,22 +490,22 @@ namespace LearningGenerator
             bool lbOpenTabSuccess = true;
             // Types not handled below (archives, video, project files) still return true without
             // opening anything.
-            if (liTypeIdx == 3)     // open file text
+            if (liTypeIdx == (int)enIcon.Text)     // open file text
             {
                 M_OpenFileText(lsTextInfo, lsTextPath!);
             }
 
-            if (liTypeIdx == 5)     // open file image
+            if (liTypeIdx == (int)enIcon.Img)     // open file image
             {
                 M_OpenFileImage(lsTextInfo, lsTextPath!);
             }
 
-            if (liTypeIdx == 9 && !FormMain.myFrMain.CekArduinoIde.Checked)       // open file text ino-arduino
+            if (liTypeIdx == (int)enIcon.Ino && !FormMain.myFrMain.CekArduinoIde.Checked)       // open file text ino-arduino
             {
                 M_OpenFileText(lsTextInfo, lsTextPath!);
             }
 
-            if (liTypeIdx >= 10 && liTypeIdx <= 21)     // others link website
+            if (liTypeIdx >= (int)enIcon.Pdf && liTypeIdx <= (int)enIcon.Coin)     // others link website
             {
                 lbOpenTabSuccess = M_OpenPdfOrWebsiteLink(lsTextPath!);
             }

@@ -274,8 +274,8 @@ namespace LearningGenerator
 
           TreeNode nodeIcon_ = new TreeNode(gbLstName[i]);
           nodeIcon_.Tag = gKe;
-          nodeIcon_.ImageIndex = 24;          // icon part
-          nodeIcon_.SelectedImageIndex = 25;  // icon part
+          nodeIcon_.ImageIndex = (int)ZzCmn.enIcon.Rect;          // icon part
+          nodeIcon_.SelectedImageIndex = (int)ZzCmn.enIcon.RectX;  // icon part
 
           TreeView tView_ = new TreeView();
           String sKeyIdPartChild_;
