@@ -214,9 +214,7 @@ namespace LearningGenerator
         // method utama
         private void M_ThemesLoadAndApply()
         {
-            string sThemesFile;
-
-            sThemesFile = Application.StartupPath + @"\Themes\StyleDefault\themes_config.json";
+            string sThemesFile = Application.StartupPath + @"\Themes\StyleDefault\themes_config.json";
             ZzThemes.mtdJsonLoadThemes(sThemesFile);
 
             if (ZzThemes.isBackGroud)
@@ -280,12 +278,9 @@ namespace LearningGenerator
         // load info link to FrLink
         private void M_LoadInfoLinkAndResize(Button _btnPart)
         {
-            JObject jsnObjSub;
-            string sKeyWords;
-
             // A null result means the part has no entry in the active file; the window keeps its
             // base size and the placeholder text.
-            jsnObjSub = ZzCmn.mtdGetJsonObjectImagePartId(ZzCmn.gbActiveFileName, _btnPart.Name, out sKeyWords);
+            JObject jsnObjSub = ZzCmn.mtdGetJsonObjectImagePartId(ZzCmn.gbActiveFileName, _btnPart.Name, out string sKeyWords);
             if (jsnObjSub == null)
             {
                 Width = csFrWidth;

@@ -146,7 +146,7 @@ namespace LearningGenerator
 
         private void BtnExit_Click(object sender, EventArgs e)
         {
-            if ((MessageBox.Show("Don't forget to save your work before EXIT.\r\nContinue EXIT ?", "Exit and Close", MessageBoxButtons.YesNo, MessageBoxIcon.Question)) == DialogResult.No)
+            if (MessageBox.Show("Don't forget to save your work before EXIT.\r\nContinue EXIT ?", "Exit and Close", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
             {
                 return;
             }
@@ -183,19 +183,19 @@ namespace LearningGenerator
         {
             string sFileName2 = Application.StartupPath + @"\Themes\StyleDefault\themes_config.json";
             ZzThemes.mtdJsonLoadThemes(sFileName2);
-            if ((ZzThemes.isBackGroud))
+            if (ZzThemes.isBackGroud)
             {
                 ZzThemes.mtdThemesControl(new Control[]{
                     this, MtrTabMain, TabAuthor ,
                                EdProdFolder, EdProdName, EdProdWsite, EdProdWText, EdProdAuthor, EdProdTitle,
                     TabImage, EdImagePath, LstImageName, EdImageTitle, MemImageRemark,TabStyle});
             }
-            if ((ZzThemes.isButton))
+            if (ZzThemes.isButton)
             {
                 ZzThemes.mtdThemesButton(sFileName2, new Button[]{
                     BtnClose, BtnProdFolder, BtnProdJson, BtnProdWeb, BtnImageAdd});
             }
-            if ((ZzThemes.isLabel))
+            if (ZzThemes.isLabel)
             {
                 ZzThemes.mtdThemesLabel(new Label[]{
                     LabHeader,  LabImagePath,LabImageCnt,LabImageName ,
@@ -329,11 +329,10 @@ namespace LearningGenerator
                     }
                     if (jPrdAuthor["Location"] != null)
                     {
-                        string a1 = (string)jPrdAuthor["Location"];
                         // This expands against ZzCmn.gbActiveFileJson, not LabJsonName. It gets
                         // the right folder only because setting LabJsonName.Text above raises
                         // TextChanged, and AllGeneralEvent copies the name into gbActiveFileJson.
-                        EdProdFolder.Texts = a1.Replace(@"....\", System.IO.Path.GetDirectoryName(ZzCmn.gbActiveFileJson));
+                        EdProdFolder.Texts = ((string)jPrdAuthor["Location"]).Replace(@"....\", System.IO.Path.GetDirectoryName(ZzCmn.gbActiveFileJson));
                     }
                     if (jPrdAuthor["BoardName"] != null)
                     {
@@ -607,7 +606,7 @@ namespace LearningGenerator
                 return;
             }
             string sListImgName = LstImageName.Items[nIdx].ToString();
-            if ((MessageBox.Show("You want to delete Image list \"" + sListImgName + "\", Continue ?\r\nThis process cannot undo.", "Delete Image", MessageBoxButtons.OKCancel, MessageBoxIcon.Question)) == DialogResult.Cancel)
+            if (MessageBox.Show("You want to delete Image list \"" + sListImgName + "\", Continue ?\r\nThis process cannot undo.", "Delete Image", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
             {
                 return;
             }
@@ -639,7 +638,7 @@ namespace LearningGenerator
             // The ".pzJales" extension is added only when the combined path does not already
             // contain it, checked without regard to case.
             if (sJsonName1.ToLower().IndexOf(".pzjales") == -1) { sJsonName1 = sJsonName1 + ".pzJales"; }
-            if ((sJsonName1.IndexOfAny(sInvalidFileChar.ToCharArray()) >= 0))
+            if (sJsonName1.IndexOfAny(sInvalidFileChar.ToCharArray()) >= 0)
             {
                 sResult = "Input at \"Folder\" and \"Name\" have invalid char for Filename (ex: * ; : etc).";
             }
@@ -653,19 +652,19 @@ namespace LearningGenerator
             }
             if (isAuthor)
             {
-                if ((EdProdTitle.Texts.Length < 3))
+                if (EdProdTitle.Texts.Length < 3)
                 {
                     sResult = "Please input data for \"Title\" (Minimum 3 char).";
                 }
-                if ((EdProdAuthor.Texts.Length < 3))
+                if (EdProdAuthor.Texts.Length < 3)
                 {
                     sResult = "Please input data for \"Author\" (Minimum 3 char).";
                 }
-                if ((EdProdName.Texts.Length < 5))
+                if (EdProdName.Texts.Length < 5)
                 {
                     sResult = "Please input data for Product \"Name\" (Minimum 5 char).";
                 }
-                if ((EdProdFolder.Texts.Length < 5))
+                if (EdProdFolder.Texts.Length < 5)
                 {
                     sResult = "Please select \"Folder\" location Directory for your Product.";
                 }
@@ -682,11 +681,11 @@ namespace LearningGenerator
             }
             else
             { //isImage
-                if ((EdImageTitle.Texts.Length < 3))
+                if (EdImageTitle.Texts.Length < 3)
                 {
                     sResult = "Please input \"Title\" for image (Minimum 3 char).";
                 }
-                if ((this.LabImageName.Text.Length < 3))
+                if (this.LabImageName.Text.Length < 3)
                 {
                     sResult = "Please first select Image that need to save.";
                 }

@@ -277,7 +277,6 @@ namespace LearningGenerator
             liCkSize -= 4;
             Bitmap btnBitmap = new(svgDoc.Draw(), liCkSize, liCkSize);
             _btnName.Image = btnBitmap;
-            _btnName.Image = btnBitmap;
             _btnName.ImageAlign = ContentAlignment.MiddleCenter;
             _btnName.Text = "";
             _btnName.FlatAppearance.BorderSize = 0;
@@ -302,13 +301,9 @@ namespace LearningGenerator
                 {
                     rect.Stroke = newPaintServer;
                 }
-                else if (element is SvgCircle circ1)
+                else if (element is SvgCircle circle)
                 {
-                    circ1.Stroke = newPaintServer;
-                }
-                else if (element is SvgCircle circ2)
-                {
-                    circ2.Stroke = newPaintServer;
+                    circle.Stroke = newPaintServer;
                 }
             }
         }
@@ -424,8 +419,8 @@ namespace LearningGenerator
             // to 0 (None).
             for (int liCnt = 0; liCnt < (int)enIcon.Last; liCnt++)
             {
-                string? lsStrAlphabetIndex = Enum.GetName(typeof(enIcon), liCnt);
-                if (_sIconPrefix == lsStrAlphabetIndex)
+                string? lsIconName = Enum.GetName(typeof(enIcon), liCnt);
+                if (_sIconPrefix == lsIconName)
                 {
                     liReturn = liCnt;
                     break;
@@ -557,9 +552,9 @@ namespace LearningGenerator
             if (button?.Parent is TabPage tabPageToRemove)
             {
                 // Dispose all controls in the tab and the tab itself
-                foreach (var control in tabPageToRemove.Controls)
+                foreach (Control control in tabPageToRemove.Controls)
                 {
-                    ((Control)control).Dispose();
+                    control.Dispose();
                 }
 
                 // Remove and dispose the tab
