@@ -436,7 +436,7 @@ public class FormMain : Form
                 ZzCmn.gbActiveFileName = ZzCmn.mtdGetImagePathFileName(ZzCmn.gbActiveFileJson, node.Nodes[0].Text);
                 // Shows the image path relative to the project folder by replacing the folder
                 // prefix with "....\\".
-                EdActiveImage.Text = ZzCmn.gbActiveFileName.Replace(Path.GetDirectoryName(ZzCmn.gbActiveFileJson), "....\\");
+                EdActiveImage.Text = ZzCmn.gbActiveFileName.Replace(Path.GetDirectoryName(ZzCmn.gbActiveFileJson), ZzCmn.csAlternatePath);
                 break;
             }
         }
@@ -772,7 +772,7 @@ public class FormMain : Form
         ImgBoard.Visible = false;
         MtrTabLeft.SelectedTab = TabFile;
 
-        LabTitle.Text = "Select or Create New Something.";
+        LabTitle.Text = ZzCmn.csStrTitle;
         LabAuthor.Text = "by ExampleDev.";
         LabAuthor.Parent = LabTitle;
         LabDescription.Text = string.Empty;
@@ -859,7 +859,7 @@ public class FormMain : Form
         {
             TreeNode _rootNode = new TreeNode(_sRootNode);
             // A "....\\" prefix in the location stands for the project file's own folder.
-            _rootNode.Tag = _sJsonPath.Replace("....\\", Path.GetDirectoryName(ZzCmn.gbActiveFileJson));
+            _rootNode.Tag = _sJsonPath.Replace(ZzCmn.csAlternatePath, Path.GetDirectoryName(ZzCmn.gbActiveFileJson));
 
             for (int idx = 0; idx < jTmp.Count; ++idx)
             {
@@ -875,7 +875,7 @@ public class FormMain : Form
 
             TrViewImage.ExpandAll();
             ZzCmn.gbActiveFileName = ZzCmn.mtdGetImagePathFileName(ZzCmn.gbActiveFileJson, (string)jTmp[0]);
-            EdActiveImage.Text = ZzCmn.gbActiveFileName.Replace(Path.GetDirectoryName(ZzCmn.gbActiveFileJson), "....\\");
+            EdActiveImage.Text = ZzCmn.gbActiveFileName.Replace(Path.GetDirectoryName(ZzCmn.gbActiveFileJson), ZzCmn.csAlternatePath);
         }
     }
 
@@ -895,7 +895,7 @@ public class FormMain : Form
         {
             // The project path is rebuilt from the root node as folder + name + ".pzJales", so the
             // root text must equal the project file name without extension.
-            ZzCmn.gbActiveFileJson = $"{e.Node.Parent.Tag}\\{e.Node.Parent.Text}{".pzJales"}";
+            ZzCmn.gbActiveFileJson = $"{e.Node.Parent.Tag}\\{e.Node.Parent.Text}{ZzCmn.csJalesExt}";
         }
 
         LabMainInfo.Text = ZzCmn.gbActiveFileJson;
@@ -908,7 +908,7 @@ public class FormMain : Form
         }
 
         ZzCmn.gbActiveFileName = path + "\\" + e.Node.Text;
-        EdActiveImage.Text = ZzCmn.gbActiveFileName.Replace(Path.GetDirectoryName(ZzCmn.gbActiveFileJson), "....\\");
+        EdActiveImage.Text = ZzCmn.gbActiveFileName.Replace(Path.GetDirectoryName(ZzCmn.gbActiveFileJson), ZzCmn.csAlternatePath);
         ZzCmn.mtdGetImagePathFileName(ZzCmn.gbActiveFileJson, e.Node.Text);
         ZzPart.mtdLoadAllButton(ZzCmn.gbActiveFileName, TrViewPart);
         mtdClearAllTab();

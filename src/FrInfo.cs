@@ -420,7 +420,7 @@ namespace LearningGenerator {
             JArray      tmLinkInfo      = (JArray)tmObjFile["Image_" + tmPropertyImg][tmSearchChild]["linkInfo"];
             // Paths under the JSON file's own folder are stored with that folder swapped for a
             // marker, so the project folder can move without breaking links.
-            _sLinkLocation              = _sLinkLocation.Replace(Path.GetDirectoryName(ZzCmn.gbActiveFileJson), @"....\");
+            _sLinkLocation              = _sLinkLocation.Replace(Path.GetDirectoryName(ZzCmn.gbActiveFileJson), ZzCmn.csAlternatePath);
             string      tmNewChild;
 
             // On a name match the entry is already edited in place inside tmObjFile, so only the

@@ -218,7 +218,7 @@ namespace LearningGenerator
             MtrTabMain.SelectedTab = TabAuthor;
 
             LabJsonName.Text = string.Empty;
-            EdProdTitle.Texts = "Select or Create New Something.";
+            EdProdTitle.Texts = ZzCmn.csStrTitle;
             EdProdName.Focus();
             EdProdName.SelectAll();
         }
@@ -231,8 +231,8 @@ namespace LearningGenerator
             }
             var sData = new
             {
-                Version = "Release v1.00-2505",
-                Location = EdProdFolder.Texts.Replace(System.IO.Path.GetDirectoryName(LabJsonName.Text), @"....\"),
+                Version = ZzCmn.csStrVersYears,
+                Location = EdProdFolder.Texts.Replace(System.IO.Path.GetDirectoryName(LabJsonName.Text), ZzCmn.csAlternatePath),
                 BoardName = EdProdName.Texts,
                 WebSite = EdProdWsite.Texts,
                 WebText = EdProdWText.Texts,
@@ -332,7 +332,7 @@ namespace LearningGenerator
                         // This expands against ZzCmn.gbActiveFileJson, not LabJsonName. It gets
                         // the right folder only because setting LabJsonName.Text above raises
                         // TextChanged, and AllGeneralEvent copies the name into gbActiveFileJson.
-                        EdProdFolder.Texts = ((string)jPrdAuthor["Location"]).Replace(@"....\", System.IO.Path.GetDirectoryName(ZzCmn.gbActiveFileJson));
+                        EdProdFolder.Texts = ((string)jPrdAuthor["Location"]).Replace(ZzCmn.csAlternatePath, System.IO.Path.GetDirectoryName(ZzCmn.gbActiveFileJson));
                     }
                     if (jPrdAuthor["BoardName"] != null)
                     {
@@ -418,7 +418,7 @@ namespace LearningGenerator
                         new
                         {
                             separator = "------------------------------------------",
-                            location = EdImagePath.Texts.Replace(System.IO.Path.GetDirectoryName(LabJsonName.Text), @"....\"),
+                            location = EdImagePath.Texts.Replace(System.IO.Path.GetDirectoryName(LabJsonName.Text), ZzCmn.csAlternatePath),
                             zoom = CekImgZoom.Checked,
                             name = LabImageName.Text,
                             title = EdImageTitle.Texts,
@@ -467,7 +467,7 @@ namespace LearningGenerator
             if (jPrdImages["location"] != null)
             {
                 string sLok1 = (string)jPrdImages["location"];
-                sLok1 = sLok1.Replace(@"....\", Path.GetDirectoryName(LabJsonName.Text));
+                sLok1 = sLok1.Replace(ZzCmn.csAlternatePath, Path.GetDirectoryName(LabJsonName.Text));
                 // Path and main image are updated only when the expanded folder exists. Otherwise
                 // the previous EdImagePath value stays.
                 if (Directory.Exists(sLok1))
@@ -637,7 +637,7 @@ namespace LearningGenerator
             string sJsonName1 = EdProdFolder.Texts + @"\" + EdProdName.Texts;
             // The ".pzJales" extension is added only when the combined path does not already
             // contain it, checked without regard to case.
-            if (sJsonName1.ToLower().IndexOf(".pzjales") == -1) { sJsonName1 = sJsonName1 + ".pzJales"; }
+            if (sJsonName1.ToLower().IndexOf(".pzjales") == -1) { sJsonName1 = sJsonName1 + ZzCmn.csJalesExt; }
             if (sJsonName1.IndexOfAny(sInvalidFileChar.ToCharArray()) >= 0)
             {
                 sResult = "Input at \"Folder\" and \"Name\" have invalid char for Filename (ex: * ; : etc).";
